@@ -1,0 +1,45 @@
+using System.Diagnostics;
+
+namespace WelneVio
+{
+    public class 进程类
+    {
+
+        /// <summary>
+        /// 应用程序进程列表
+        /// </summary>
+        /// <returns></returns>
+        public string[] 应用程序进程列表()
+        {
+            // The array starts at 100 slots and grows to the process count when more processes
+            // exist. Unfilled slots stay null.
+            string[] 进程列表 = new string[100];
+            Process[] AllPro = Process.GetProcesses();
+            if (AllPro.Length > 进程列表.Length)
+            {
+                进程列表 = new string[AllPro.Length];
+            }
+            int i = 0;
+            // The loop stops before the last process returned by GetProcesses.
+            for (; i < AllPro.Length - 1; i++)
+            {
+                Process tempProcess = AllPro[i];
+                进程列表[i] = tempProcess.ProcessName;
+            }
+            return 进程列表;
+        }
+
+        /// <summary>
+        /// 应用程序进程数量
+        /// </summary>
+        /// <returns></returns>
+        public int 应用程序进程数()
+        {
+            int 进程数量 = 0;
+            Process[] AllPro = Process.GetProcesses();
+            // Counts every process visible to the caller, not just windowed applications.
+            进程数量 = AllPro.Length;
+            return 进程数量;
+        }
+    }
+}

@@ -1,0 +1,69 @@
+namespace global_language
+{
+    /// <summary>
+    /// Indices match the other language classes position for position, so a caller's index picks
+    /// the same entry in every class that has it.
+    /// </summary>
+    public class JapaneseStrings
+    {
+        /// <summary>
+        /// Tips for the PC-care tool, read through GetMessage. Indices 0 to 4 are valid in every
+        /// language class.
+        /// </summary>
+        public string[] str = new string[]
+        { "网络连接不上了哦", 
+          "当前CPU占用率过高呦", 
+          "硬盘的容量很紧张啊", 
+          "桌面很多图标，要不要整理下？", 
+          "出云丶电脑管家" };
+
+        /// <summary>
+        /// Only 42 entries, indices 0 to 41. Any index of 42 or more throws when the "jp" code is
+        /// used, even though the same index works for "cn".
+        /// </summary>
+        public string[] 生活记账宝 = 
+        { "懒人记账宝",
+          "项目", 
+          "数据",
+          "操作",
+          "帮助",
+          "记账", 
+          "刷新数据",
+          "退出",
+          "修改今日数据", 
+          "语言",
+          "English", 
+          "简体中文", 
+          "重置数据",
+          "关于", 
+          "帮助", 
+          "在这里输入金额", 
+          "lantavex Studio", 
+          "没有具体的数据",
+          "今天的收益", 
+          "昨天的收益",
+          "三天内平均收益", 
+          "一周内平均收益",
+          "两周内平均收益",
+          "三周内平均收益",
+          "近一个月内平均收益", 
+          "本月平均收益",
+          "三个月内的平均收益", 
+          "请在下面输入正确的金额", 
+          "记录成功",
+          "今天的记录已经完成了", 
+          "每天记录下你手上还剩的余额", 
+          "软件会自动帮你计算你的消费情况",
+          "懒人记账宝 2.1", 
+          "Create By lantavex Studio", 
+          "任务完成，重启程序生效",
+          "没有详细的数据 不要紧", 
+          "每天坚持输入数据",
+          "就可以得到相关分析", "捐助软件",
+          "分析结果",
+          "最低日收益",
+          "最高日收益"}
+        ;
+
+    }
+}
