@@ -20,8 +20,7 @@ namespace WelneVio
                 进程列表 = new string[AllPro.Length];
             }
             int i = 0;
-            // The loop stops before the last process returned by GetProcesses.
-            for (; i < AllPro.Length - 1; i++)
+            for (; i < AllPro.Length; i++)
             {
                 Process tempProcess = AllPro[i];
                 进程列表[i] = tempProcess.ProcessName;
