@@ -33,8 +33,7 @@ namespace WelneVio
             {
                 数量++;
             }
-            // The result is the file count minus one, so an empty folder gives -1.
-            return 数量 - 1;
+            return 数量;
         }
 
         /// <summary>
