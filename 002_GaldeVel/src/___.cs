@@ -11,7 +11,7 @@ namespace GaldeVel
             // Both slots stay null when today is not listed. On a match, slot 0 holds "true" and
             // slot 1 the name. If several entries match, the later one wins.
             string[] 返回_节日=new string[2];
-            for (int 正在判断=0; 正在判断 < 节日日期.Count()-1;正在判断++ )
+            for (int 正在判断=0; 正在判断 < 节日日期.Count();正在判断++ )
             {   
                 // The key is month and day joined by a dot with no zero padding, so 5 March gives
                 // "3.5". It must match the table text exactly.
@@ -83,7 +83,7 @@ namespace GaldeVel
         {
            "1.1","2.2","2.7","2.10",
            "2.14","2.15","2.21","2.24",
-           "2.26","2.28","3.1","3.3",
+           "2.28","3.1","3.3",
            "3.5","3.8","3.12","3.14",
            "3.15","3.16","3.17","3.18",
            "3.21","3.22","3.23","3.24",
