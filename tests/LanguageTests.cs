@@ -20,6 +20,8 @@ public class LanguageTests
         Assert.Equal("你的收入不太稳定呦", 语言.生活记账宝(67, "cn"));
         Assert.Equal("Exit", 语言.生活记账宝(7, "en"));
         Assert.Equal("最高日收益", 语言.生活记账宝(41, "jp"));
+        Assert.Equal("你的收入比较稳定", 语言.生活记账宝(66, "en"));
+        Assert.Equal("你的收入不太稳定呦", 语言.生活记账宝(67, "jp"));
         Assert.Equal("", 语言.生活记账宝(7, "EN"));
     }
 }

@@ -57,8 +57,10 @@ public class WelneVioTests : IDisposable
     public void 算术类_最大最小值()
     {
         var 算术 = new 算术类();
-        Assert.Equal(9, 算术.int数组取最大值(new[] { 3, 9, -2, 5 }));
-        Assert.Equal(-2, 算术.int数组取最小值(new[] { 3, 9, -2, 5 }));
+        int[] 数组 = { 3, 9, -2, 5 };
+        Assert.Equal(9, 算术.int数组取最大值(数组));
+        Assert.Equal(-2, 算术.int数组取最小值(数组));
+        Assert.Equal(new[] { 3, 9, -2, 5 }, 数组);
         Assert.Throws<IndexOutOfRangeException>(() => 算术.int数组取最大值(new int[0]));
     }
 

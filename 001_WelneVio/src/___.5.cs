@@ -13,8 +13,9 @@ namespace WelneVio
         public int int数组取最大值(int[] temp)
         {
 
-            // Sorts the caller's array in place, so its order is changed. An empty array throws on
-            // the index below.
+            // Sorts a copy, so the caller's array keeps its order. An empty array throws on the
+            // index below.
+            temp = (int[])temp.Clone();
             Array.Sort(temp);
             return temp[temp.Count() - 1];
 
@@ -28,7 +29,8 @@ namespace WelneVio
         public int int数组取最小值(int[] temp)
         {
 
-            // This also reorders the caller's array. A null or empty array throws.
+            // This also sorts a copy. A null or empty array throws.
+            temp = (int[])temp.Clone();
             Array.Sort(temp);
             return temp[0];
 

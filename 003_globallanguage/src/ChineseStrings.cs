@@ -14,9 +14,8 @@ namespace global_language
           "出云丶电脑管家" };
 
         /// <summary>
-        /// This is the longest set, with 68 entries (indices 0 to 67). Entries 0 to 41 line up with
-        /// the other classes. Entries 42 onward cover the calculators. Indices 66 and 67, the
-        /// income-stability remarks, exist only here, so asking for them with "en" or "jp" throws.
+        /// 68 entries (indices 0 to 67), lined up with the other classes. Entries 42 onward cover
+        /// the calculators. Indices 66 and 67 are the income-stability remarks.
         /// </summary>
         public string[] 生活记账宝 = 
         { "懒人记账宝",

@@ -12,9 +12,7 @@ namespace global_language
           "Many Desktop icon, you do not organize next?", 
           "ChuYun.ComputerManager" };
         /// <summary>
-        /// Holds 66 entries, indices 0 to 65. Entries 39 onward repeat the Chinese texts. A caller
-        /// using "en" that asks for index 66 or 67 gets IndexOutOfRangeException instead of an
-        /// empty text.
+        /// Holds 68 entries, indices 0 to 67. Entries 39 onward repeat the Chinese texts.
         /// </summary>
         public string[] 生活记账宝 = 
         { "Living Accounting Cookies",
@@ -82,7 +80,9 @@ namespace global_language
           "通过一年定期存款，可获得收益为：",
           "通过两年定期存款，可获得收益为：",
           "通过三年定期存款，可获得收益为：",
-          "通过五年定期存款，可获得收益为："}
+          "通过五年定期存款，可获得收益为：",
+          "你的收入比较稳定",
+          "你的收入不太稳定呦"}
         ;
 
     }

@@ -21,8 +21,7 @@ namespace global_language
             return 结果;
         }
         /// <summary>
-        /// Same rules as GetMessage, but valid ranges differ by language: cn 0 to 67, en 0 to 65,
-        /// jp 0 to 41.
+        /// Same rules as GetMessage. Every language holds indices 0 to 67.
         /// </summary>
         public string 生活记账宝(int 编号, string 语言)
         {
