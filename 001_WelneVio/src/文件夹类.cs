@@ -13,8 +13,7 @@ namespace WelneVio
         public string 用户_桌面_路径()
         {
             //桌面路径
-            string 路径 = Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory);
-            return 路径;
+            return Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
         }
 
         /// <summary>

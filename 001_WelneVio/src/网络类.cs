@@ -20,7 +20,7 @@ namespace WelneVio
             try
             {
                 // Any lookup exception counts as no connection. A slow resolver delays the answer.
-                IPHostEntry hostEntry = Dns.GetHostEntry(主机);
+                Dns.GetHostEntry(主机);
                 return true;
             }
             catch (Exception)

@@ -19,11 +19,9 @@ namespace WelneVio
             {
                 进程列表 = new string[AllPro.Length];
             }
-            int i = 0;
-            for (; i < AllPro.Length; i++)
+            for (int i = 0; i < AllPro.Length; i++)
             {
-                Process tempProcess = AllPro[i];
-                进程列表[i] = tempProcess.ProcessName;
+                进程列表[i] = AllPro[i].ProcessName;
             }
             return 进程列表;
         }
@@ -34,11 +32,9 @@ namespace WelneVio
         /// <returns></returns>
         public int 应用程序进程数()
         {
-            int 进程数量 = 0;
             Process[] AllPro = Process.GetProcesses();
             // Counts every process visible to the caller, not just windowed applications.
-            进程数量 = AllPro.Length;
-            return 进程数量;
+            return AllPro.Length;
         }
     }
 }
