@@ -16,6 +16,8 @@ namespace global_language
         /// <summary>
         /// 68 entries (indices 0 to 67), lined up with the other classes. Entries 42 onward cover
         /// the calculators. Indices 66 and 67 are the income-stability remarks.
+        /// Appending at the end keeps existing indices stable. Inserting in the middle shifts every
+        /// later index in callers.
         /// </summary>
         public string[] 生活记账宝 = 
         { "懒人记账宝",
@@ -89,10 +91,6 @@ namespace global_language
           ,
           "你的收入不太稳定呦"
   }
-        /// <summary>
-        /// Appending at the end keeps existing indices stable. Inserting in the middle shifts every
-        /// later index in callers.
-        /// </summary>
         ;
 
     }
